@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class close : MonoBehaviour
 {
-
+	public GameObject shopp;
 	public virtual void OnClose () {
 	Destroy (gameObject);
 	}
